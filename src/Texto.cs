@@ -20,8 +20,8 @@ namespace Mivadex.Sierra.Interface
             }
             else if(op == "2")
             {
-                // Option 2 joins the fragments back together through Separar.
-                Separar();
+                // Option 2 joins the fragments back together through Unir.
+                Unir();
             }
         }
         public static void Partir()
@@ -36,7 +36,7 @@ namespace Mivadex.Sierra.Interface
             int bl = Convert.ToInt32(Console.ReadLine());
             Sierra.Parte(nf,nb,bl);
         }
-        public static void Separar()
+        public static void Unir()
         {
             Console.Write("Nombre base de los fragmentos?: ");
             string nb = Console.ReadLine();
